@@ -8,7 +8,6 @@ namespace UnityEngine
     public class MonoBehaviour
     {
         public GameObject gameObject;
-        public Transform transform { get { return gameObject.transform; } }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
     }
 
